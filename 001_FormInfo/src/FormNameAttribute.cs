@@ -1,0 +1,28 @@
+using System;
+
+namespace FormInfo
+{
+	/// <summary>
+	/// Only classes can carry this; it supplies the display name.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Class)]
+	public class FormNameAttribute : Attribute
+	{
+		string myName;
+		
+		public FormNameAttribute(string value)
+		{
+			myName = "";
+			myName = value;
+		}
+
+
+		public string Name
+		{
+			get
+			{
+				return myName;
+			}
+		}
+	}
+}
