@@ -4,11 +4,14 @@ namespace OrderForm
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
+    using FormInfo;
 
     /// <summary>
     /// Panel with an order grid that stretches on resize and Save/Cancel buttons pinned to the
     /// bottom-right corner.
     /// </summary>
+    [FormName("Orders")]
+    [FormDescription("Order grid that stretches on resize, with Save and Cancel pinned bottom-right.")]
     public class OrdersUserControl : System.Windows.Forms.UserControl
     {
         /// <summary> 
