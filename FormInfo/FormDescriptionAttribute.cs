@@ -12,7 +12,6 @@ namespace FormInfo
 
 		public FormDescriptionAttribute(string value)
 		{
-			myDescription = "";
 			myDescription = value;
 		}
 

@@ -12,7 +12,6 @@ namespace FormInfo
 		
 		public FormNameAttribute(string value)
 		{
-			myName = "";
 			myName = value;
 		}
 
