@@ -33,19 +33,11 @@ namespace OrderForm
                 return _Button1;
             }
 
-            // Synchronized locks the instance during assignment; the empty null checks leave room
-            // for event handlers to be detached and attached.
+            // Synchronized locks the instance during assignment.
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_Button1 != null)
-                {
-                }
-
                 _Button1 = value;
-                if (_Button1 != null)
-                {
-                }
             }
         }
 
@@ -59,14 +51,7 @@ namespace OrderForm
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_Button2 != null)
-                {
-                }
-
                 _Button2 = value;
-                if (_Button2 != null)
-                {
-                }
             }
         }
 
@@ -80,14 +65,7 @@ namespace OrderForm
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_DataGrid1 != null)
-                {
-                }
-
                 _DataGrid1 = value;
-                if (_DataGrid1 != null)
-                {
-                }
             }
         }
 
