@@ -106,7 +106,7 @@ namespace OrderForm
             //
             //Button1
             //
-            this.Button1.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
+            this.Button1.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.Button1.FlatStyle = FlatStyle.Flat;
             this.Button1.Location = new Point(200, 264);
             this.Button1.Name = "Button1";
@@ -116,7 +116,7 @@ namespace OrderForm
             //
             //Button2
             //
-            this.Button2.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
+            this.Button2.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.Button2.FlatStyle = FlatStyle.Flat;
             this.Button2.Location = new Point(296, 264);
             this.Button2.Name = "Button2";
@@ -126,7 +126,7 @@ namespace OrderForm
             //
             //DataGrid1
             //
-            this.DataGrid1.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.DataGrid1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.DataGrid1.DataMember = "";
             this.DataGrid1.Location = new Point(16, 8);
             this.DataGrid1.Name = "DataGrid1";
