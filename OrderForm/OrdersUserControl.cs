@@ -86,7 +86,7 @@ namespace OrderForm
             // Base disposal runs first, then the designer container; components stays null here,
             // so the container step is skipped.
             base.Dispose();
-            if (!(components == null))
+            if (components != null)
             {
                 components.Dispose();
             }
